@@ -141,8 +141,8 @@ namespace ScreenLinkExample
             Show("BeginPerformTask_After_Context", oHooks.BeginPerformTask_After_Context(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Show("BeginPerformTask_Before_ExecuteService", oHooks.BeginPerformTask_Before_ExecuteService(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Show("BeginExecuteService_Start", oHooks.BeginExecuteService_Start(cb, reqState));
-            Show("EndExecuteService_End", oHooks.EndExecuteService_End(ref ar));
             Show("EndPerformTask_Start", oHooks.EndPerformTask_Start(ar));
+            Show("EndExecuteService_End", oHooks.EndExecuteService_End(ref ar));
             Show("EndPerformTask_After_ExecuteService", oHooks.EndPerformTask_After_ExecuteService(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             Show("EndPerformTask_End", oHooks.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 

@@ -180,8 +180,8 @@ namespace ScreenLinkBusinessObjects.Tests
             Assert.True(oHooks.BeginPerformTask_After_Context(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Assert.True(oHooks.BeginPerformTask_Before_ExecuteService(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Assert.True(oHooks.BeginExecuteService_Start(cb, reqState));
-            Assert.True(oHooks.EndExecuteService_End(ref ar));
             Assert.True(oHooks.EndPerformTask_Start(ar));
+            Assert.True(oHooks.EndExecuteService_End(ref ar));
             Assert.True(oHooks.EndPerformTask_After_ExecuteService(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             Assert.True(oHooks.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
         }
