@@ -298,7 +298,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool Constructor_Start(ref Hashtable htContextItems)
         {
             try
@@ -310,7 +310,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
   
 
@@ -329,7 +329,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
         {
             try
@@ -341,7 +341,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
 
@@ -360,7 +360,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
         {
             try
@@ -372,7 +372,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool Constructor_End(ref Hashtable htContextItems)
         {
             try
@@ -402,7 +402,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
 
@@ -423,7 +423,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void InitializeControls_Start(ref Hashtable htContextItems)
         {
             try
@@ -436,7 +436,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to InitializeControls_End
@@ -454,7 +454,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void InitializeControls_End(ref Hashtable htContextItems)
         {
             try
@@ -467,7 +467,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to InitializeControls_ErrHdlr
@@ -485,7 +485,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
         {
             try
@@ -498,7 +498,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -517,7 +517,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void ResetControls_Start(ref Hashtable htContextItems)
         {
            try
@@ -530,7 +530,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to ResetControls_End
@@ -548,7 +548,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void ResetControls_End(ref Hashtable htContextItems)
         {
            try
@@ -561,7 +561,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to ResetControls_ErrHdlr
@@ -579,7 +579,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
         {
            try
@@ -592,7 +592,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to AddViewInfo_Start
@@ -611,7 +611,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void AddViewInfo_Start(ref Hashtable htContextItems)
         {
             try
@@ -625,7 +625,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to AddViewInfo_After_Context
@@ -643,7 +643,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
@@ -656,7 +656,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to AddViewInfo_End
@@ -674,7 +674,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
@@ -687,7 +687,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to AddViewInfo_ErrHdlr
@@ -705,7 +705,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
         {
             try
@@ -718,7 +718,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetControl_Start
@@ -738,7 +738,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public IControl GetControl_Start(ref  Hashtable htContextItems, ref string sControlID)
         {
 			try 
@@ -753,7 +753,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetControl_End
@@ -773,7 +773,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
 			try 
@@ -788,7 +788,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetControl_ErrHdlr
@@ -808,7 +808,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
 			try 
@@ -823,7 +823,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -843,7 +843,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName ,ref long nInstance,ref Hashtable htContextItems)
         {
             try
@@ -858,7 +858,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetDataItem_End
@@ -877,7 +877,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName ,ref long nInstance,ref Hashtable htContextItems)
         {
             try
@@ -892,7 +892,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetDataItem_ErrHdlr
@@ -911,7 +911,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName ,ref long nInstance,ref Hashtable htContextItems, ref Exception exx)
         {
             try
@@ -926,7 +926,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetDataItemInstances_Start
@@ -945,7 +945,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             try
@@ -959,7 +959,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetDataItemInstances_End
@@ -977,7 +977,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             try
@@ -991,7 +991,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetDataItemInstances_ErrHdlr
@@ -1010,7 +1010,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
             try
@@ -1024,7 +1024,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -1043,7 +1043,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         {
             try
@@ -1056,7 +1056,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to SetDataItem_End
@@ -1074,7 +1074,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         {
             try
@@ -1087,7 +1087,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to SetDataItem_ErrHdlr
@@ -1105,7 +1105,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -1118,7 +1118,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -1139,7 +1139,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             try
@@ -1154,7 +1154,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PerformTask_Start
@@ -1173,7 +1173,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
@@ -1187,7 +1187,7 @@ namespace ScreenLinkBusinessObjects
                 return false;
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PerformTask_After_Context
@@ -1206,7 +1206,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
@@ -1220,7 +1220,7 @@ namespace ScreenLinkBusinessObjects
                 return false;
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PerformTask_Before_ExecuteService
@@ -1239,7 +1239,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
@@ -1253,7 +1253,7 @@ namespace ScreenLinkBusinessObjects
                 return false;
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PerformTask_After_ExecuteService
@@ -1272,7 +1272,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
@@ -1286,7 +1286,7 @@ namespace ScreenLinkBusinessObjects
                 return false;
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PerformTask_End
@@ -1305,7 +1305,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
@@ -1319,7 +1319,7 @@ namespace ScreenLinkBusinessObjects
                 return false;
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PerformTask_ErrHdlr
@@ -1338,7 +1338,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
             sTargetURL = "";
@@ -1352,7 +1352,7 @@ namespace ScreenLinkBusinessObjects
                 return false;
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -1371,7 +1371,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
@@ -1384,7 +1384,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to UpdateScreenData_Inside_SelectCase_TabName
@@ -1402,7 +1402,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
@@ -1415,7 +1415,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to UpdateScreenData_End
@@ -1433,7 +1433,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
@@ -1446,7 +1446,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to UpdateScreenData_ErrHdlr
@@ -1464,7 +1464,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -1477,7 +1477,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess1_Start
@@ -1495,7 +1495,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess1_Start(ref Hashtable htContextItems)
         {
             try
@@ -1508,7 +1508,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess1_End
@@ -1526,7 +1526,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess1_End(ref Hashtable htContextItems)
         {
             try
@@ -1539,7 +1539,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess1_ErrHdlr
@@ -1557,7 +1557,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -1570,7 +1570,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess2_Start
@@ -1588,7 +1588,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess2_Start(ref Hashtable htContextItems)
         {
             try
@@ -1601,7 +1601,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess2_After_ExecuteService
@@ -1619,7 +1619,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -1632,7 +1632,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess2_End
@@ -1650,7 +1650,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess2_End(ref Hashtable htContextItems)
         {
             try
@@ -1663,7 +1663,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess2_ErrHdlr
@@ -1681,7 +1681,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -1694,7 +1694,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -1713,7 +1713,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess3_Start(ref Hashtable htContextItems)
         {
             try
@@ -1726,7 +1726,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess3_After_ExecuteService
@@ -1744,7 +1744,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -1757,7 +1757,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess3_End
@@ -1775,7 +1775,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess3_End(ref Hashtable htContextItems)
         {
             try
@@ -1788,7 +1788,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to PreProcess3_ErrHdlr
@@ -1806,7 +1806,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -1819,7 +1819,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetContextValue_Start
@@ -1839,7 +1839,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
             try
@@ -1854,7 +1854,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetContextValue_End
@@ -1874,7 +1874,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
             try
@@ -1889,7 +1889,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetContextValue_ErrHdlr
@@ -1909,7 +1909,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -1924,7 +1924,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -1943,7 +1943,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
         {
             try
@@ -1956,7 +1956,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to SetContextValue_End
@@ -1974,7 +1974,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
         {
             try
@@ -1987,7 +1987,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to SetContextValue_ErrHdlr
@@ -2005,7 +2005,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -2018,7 +2018,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
@@ -2037,7 +2037,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
@@ -2050,7 +2050,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetScreenData_End
@@ -2068,7 +2068,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
@@ -2081,7 +2081,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
         /// <summary>
         /// To Inject Custom Code to GetScreenData_ErrHdlr
@@ -2099,7 +2099,7 @@ namespace ScreenLinkBusinessObjects
             }
         }
 
-        #region COBOLeutisation
+        #region Hashtable
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
         {
             try
@@ -2112,7 +2112,7 @@ namespace ScreenLinkBusinessObjects
                 throw new Exception(exx.Message, exx);
             }
         }
-        #endregion COBOLeutisation
+        #endregion Hashtable
 
 
         /// <summary>
