@@ -107,8 +107,7 @@ namespace ScreenLinkBusinessObjects
 			try{
 
 			} catch(Exception excp) {
-				string [] stPars = new string[5] {"ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -152,8 +151,7 @@ namespace ScreenLinkBusinessObjects
 			return true;
 
 			}catch(Exception excp){
-			string [] stPars = new string[7] {"ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-			FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+			FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 			throw new Exception(excp.Message, excp);}
 		}
 
@@ -176,8 +174,7 @@ namespace ScreenLinkBusinessObjects
 			}
 			catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0006", excp.Message );
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -303,8 +300,7 @@ namespace ScreenLinkBusinessObjects
 
 
 			} catch(Exception excp) {
-				string [] stPars = new string[5] {"ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0016", excp.Message );
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -342,8 +338,7 @@ namespace ScreenLinkBusinessObjects
 
 
 			} catch(Exception excp) {
-				string [] stPars = new string[7] {"ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-				FillMessageObject( string.Concat(stPars), "ILBO0017", excp.Message );
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1103,8 +1098,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1119,8 +1113,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1135,8 +1128,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1151,8 +1143,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1167,8 +1158,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1183,8 +1173,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1199,8 +1188,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1215,8 +1203,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1231,8 +1218,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1247,8 +1233,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1263,8 +1248,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1279,8 +1263,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[7] {"ScreenControlIlbo : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				FillMessageObject( string.Concat( stPars ), "ILBO0009", excp.Message );
+				FillMessageObject("ScreenControlIlbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excp.Message );
 				return false;
 			}
 		}
@@ -1292,8 +1275,7 @@ namespace ScreenLinkBusinessObjects
 
  			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1305,8 +1287,7 @@ namespace ScreenLinkBusinessObjects
 
  			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1318,8 +1299,7 @@ namespace ScreenLinkBusinessObjects
 
  			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1331,8 +1311,7 @@ namespace ScreenLinkBusinessObjects
 
  			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1344,8 +1323,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1357,8 +1335,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1370,8 +1347,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1383,8 +1359,7 @@ namespace ScreenLinkBusinessObjects
 
 			}catch(Exception excp)
 			{
-				string [] stPars = new string[5] {"ScreenControlIlbo : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				FillMessageObject( string.Concat(stPars), "ILBO0010", excp.Message );
+				FillMessageObject("ScreenControlIlbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", excp.Message );
 				throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1853,8 +1828,7 @@ namespace ScreenLinkBusinessObjects
 			catch(Exception excp)
 			{
 
-			string [] stPars = new string[5] {"ScreenControlIlbo : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-			FillMessageObject( string.Concat( stPars ), "ILBO0016", excp.Message);
+			FillMessageObject("ScreenControlIlbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", excp.Message);
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1875,8 +1849,7 @@ namespace ScreenLinkBusinessObjects
 			catch(Exception excp)
 			{
 
-			string [] stPars = new string[5] {"ScreenControlIlbo : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-			FillMessageObject( string.Concat( stPars ), "ILBO0016", excp.Message);
+			FillMessageObject("ScreenControlIlbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", excp.Message);
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1897,8 +1870,7 @@ namespace ScreenLinkBusinessObjects
 			catch(Exception excp)
 			{
 
-			string [] stPars = new string[5] {"ScreenControlIlbo : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-			FillMessageObject( string.Concat( stPars ), "ILBO0016", excp.Message);
+			FillMessageObject("ScreenControlIlbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", excp.Message);
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1919,8 +1891,7 @@ namespace ScreenLinkBusinessObjects
 			catch(Exception excp)
 			{
 
-			string [] stPars = new string[5] {"ScreenControlIlbo : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-			FillMessageObject( string.Concat( stPars ), "ILBO0016", excp.Message);
+			FillMessageObject("ScreenControlIlbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", excp.Message);
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1942,8 +1913,7 @@ namespace ScreenLinkBusinessObjects
 			catch(Exception excp)
 			{
 
-			string [] stPars = new string[5] {"ScreenControlIlbo : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-			FillMessageObject( string.Concat( stPars ), "ILBO0016", excp.Message);
+			FillMessageObject("ScreenControlIlbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", excp.Message);
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1965,8 +1935,7 @@ namespace ScreenLinkBusinessObjects
 			catch(Exception excp)
 			{
 
-			string [] stPars = new string[5] {"ScreenControlIlbo : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-			FillMessageObject( string.Concat( stPars ), "ILBO0016", excp.Message);
+			FillMessageObject("ScreenControlIlbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", excp.Message);
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -1985,8 +1954,7 @@ namespace ScreenLinkBusinessObjects
 			}
 			catch(Exception excp)
 			{
-			string [] stPars = new string[7] {"ScreenControlIlbo : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-			FillMessageObject(string.Concat(stPars), "ILBO0017", excp.Message );
+			FillMessageObject("ScreenControlIlbo : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", excp.Message );
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -2005,8 +1973,7 @@ namespace ScreenLinkBusinessObjects
 			}
 			catch(Exception excp)
 			{
-			string [] stPars = new string[7] {"ScreenControlIlbo : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-			FillMessageObject(string.Concat(stPars), "ILBO0017", excp.Message );
+			FillMessageObject("ScreenControlIlbo : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", excp.Message );
 			throw new Exception(excp.Message, excp);
 			}
 		}
@@ -2026,8 +1993,7 @@ namespace ScreenLinkBusinessObjects
 			}
 			catch(Exception excp)
 			{
-			string [] stPars = new string[7] {"ScreenControlIlbo : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-			FillMessageObject(string.Concat(stPars), "ILBO0017", excp.Message );
+			FillMessageObject("ScreenControlIlbo : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", excp.Message );
 			throw new Exception(excp.Message, excp);
 			}
 		}
